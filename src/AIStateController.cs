@@ -1,0 +1,10 @@
+namespace Entity.AI
+{
+    public class AIStateController
+    {
+        public enum AiState
+        {
+            Wander
+        }
+    }
+}

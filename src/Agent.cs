@@ -1,0 +1,14 @@
+using UnityEngine;
+
+namespace Entity.AI
+{
+    public class Agent : MonoBehaviour
+    {
+        public SteeringIntention SteeringIntention { get; private set; }
+
+        public void SetSteeringIntention(SteeringIntention intention)
+        {
+            SteeringIntention = intention;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Entity.AI
+{
+    public class SteeringIntention
+    {
+        public float Weight { get; set; }
+    }
+}
